@@ -459,7 +459,6 @@ namespace MyLuckyNumbers
 
 
                     // Start the Next activity
-                    StartActivity(typeof(UserResult));
 
                     StartActivity(TodayResult);
 
