@@ -788,10 +788,10 @@ namespace MyLuckyNumbers
 
                 if (mustScan)
                 {
-                    bonustxt3.PerformClick();
-                    bonustxt4.PerformClick();
                     bonustxt1.PerformClick();
                     bonustxt2.PerformClick();
+                    bonustxt3.PerformClick();
+                    bonustxt4.PerformClick();
                 }
 
             }
