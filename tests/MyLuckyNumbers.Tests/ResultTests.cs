@@ -1,0 +1,95 @@
+using System;
+using System.Linq;
+using Android.Content;
+using AndroidStandIn;
+using Xunit;
+
+namespace MyLuckyNumbers.Tests
+{
+    public class ResultTests
+    {
+        // The extra balls: the lucky number is one of the six; combination 7, 8, 9 are distinct numbers 1..48 outside the six.
+        static void AssertExtraBalls(Device device, Language language)
+        {
+            int[] six = device.Numbers(language.Balls), combination = device.Numbers(language.Combination);
+            Assert.Contains(device.Numbers(language.Lucky)[0], six);
+            Assert.Equal(3, combination.Distinct().Count());
+            Assert.All(combination, number => Assert.InRange(number, 1, 48));
+            Assert.Empty(combination.Intersect(six));
+        }
+
+        [Theory]
+        [InlineData("English")]
+        [InlineData("French")]
+        [InlineData("Spanish")]
+        public void ResultShowsTheNumbersOfTheDayDrawsSharesAndGoesBack(string name)
+        {
+            var language = Language.Named(name);
+            var device = Phone.Result(language);
+
+            int day = DateTime.Now.Day;
+            Assert.Equal(DateTime.Now.ToString("dd"), device.Text(language.Day));
+            Assert.Equal(Phone.Answers.Select(answer => answer + (day - 1) % 8), device.Numbers(language.Balls));
+            AssertExtraBalls(device, language);
+            Assert.Equal(new[] { language.Sound }, device.Sounds);
+
+            int lucky = device.Numbers(language.Lucky)[0];
+            device.Tap(language.NewNumbers);
+            int[] nine = device.Numbers(language.Balls.Concat(language.Combination).ToArray());
+            Assert.Equal(9, nine.Distinct().Count());
+            Assert.Equal(nine.OrderBy(number => number), nine);
+            Assert.All(nine, number => Assert.InRange(number, 1, 48));
+            Assert.DoesNotContain(lucky, nine);
+            Assert.Equal(lucky, device.Numbers(language.Lucky)[0]);
+            Assert.Equal(2, device.Sounds.Count);
+
+            device.Tap(language.Share);
+            var email = device.Sent.Single();
+            Assert.Equal((Intent.ActionSend, "message/rfc822"), (email.Action, email.Type));
+            string text = email.GetStringExtra(Intent.ExtraText);
+            Assert.Contains(string.Join(",", nine.Take(6)) + ". ", text);
+            Assert.Contains("\n" + lucky, text);
+            Assert.Contains(string.Join(",", nine.Skip(6)), text);
+
+            device.Back();
+            Assert.True(device.Press(language.ChooseAgain));
+            Assert.IsType(language.Questionnaire, device.Top);
+            device.Back();
+            Assert.IsType(language.Result, device.Top);
+            device.Back();
+            Assert.True(device.Press(language.Exit));
+            Assert.Null(device.Top);
+        }
+
+        [Theory]
+        [InlineData("English")]
+        [InlineData("French")]
+        [InlineData("Spanish")]
+        public void TappingAnExtraBallDrawsItAgainWithinItsRules(string name)
+        {
+            var language = Language.Named(name);
+            var device = Phone.Result(language);
+
+            for (int draw = 0; draw < 30; draw++)
+            {
+                foreach (var ball in language.Combination.Append(language.Lucky))
+                    Assert.True(device.Tap(ball));
+                AssertExtraBalls(device, language);
+            }
+        }
+
+        [Fact]
+        public void TheExtraBallsAreDrawnAgainWhenTheWindowGetsTheFocusBack()
+        {
+            for (int run = 0; run < 30; run++)
+            {
+                var device = Phone.Result(Language.English);
+                device.Back();
+                device.Back();
+
+                Assert.Null(device.Dialog);
+                AssertExtraBalls(device, Language.English);
+            }
+        }
+    }
+}
