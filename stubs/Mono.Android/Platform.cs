@@ -81,9 +81,44 @@ namespace Android.Media
 }
 
 // Namespaces that the app names only in a using directive: each needs a type to exist in this assembly.
-namespace Android.Util { internal static class NamespaceMarker { } }
-namespace Android.Webkit { internal static class NamespaceMarker { } }
-namespace Android.Graphics { internal static class NamespaceMarker { } }
-namespace Android.Content.Res { internal static class NamespaceMarker { } }
-namespace Android.Media.Session { internal static class NamespaceMarker { } }
-namespace Java.Security { internal static class NamespaceMarker { } }
+namespace Android.Util
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Android.Webkit
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Android.Graphics
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Android.Content.Res
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Android.Media.Session
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Java.Security
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
