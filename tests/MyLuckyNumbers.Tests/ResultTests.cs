@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using AndroidStandIn;
@@ -8,13 +9,13 @@ namespace MyLuckyNumbers.Tests
 {
     public class ResultTests
     {
-        // The extra balls: the lucky number is one of the six; combination 7, 8, 9 are distinct numbers 1..48 outside the six.
+        // The extra balls: the lucky number is one of the six; combination 7, 8, 9 are distinct numbers 1..49 outside the six.
         static void AssertExtraBalls(Device device, Language language)
         {
             int[] six = device.Numbers(language.Balls), combination = device.Numbers(language.Combination);
             Assert.Contains(device.Numbers(language.Lucky)[0], six);
             Assert.Equal(3, combination.Distinct().Count());
-            Assert.All(combination, number => Assert.InRange(number, 1, 48));
+            Assert.All(combination, number => Assert.InRange(number, 1, 49));
             Assert.Empty(combination.Intersect(six));
         }
 
@@ -38,7 +39,7 @@ namespace MyLuckyNumbers.Tests
             int[] nine = device.Numbers(language.Balls.Concat(language.Combination).ToArray());
             Assert.Equal(9, nine.Distinct().Count());
             Assert.Equal(nine.OrderBy(number => number), nine);
-            Assert.All(nine, number => Assert.InRange(number, 1, 48));
+            Assert.All(nine, number => Assert.InRange(number, 1, 49));
             Assert.DoesNotContain(lucky, nine);
             Assert.Equal(lucky, device.Numbers(language.Lucky)[0]);
             Assert.Equal(2, device.Sounds.Count);
@@ -56,6 +57,8 @@ namespace MyLuckyNumbers.Tests
             Assert.IsType(language.Questionnaire, device.Top);
             device.Back();
             Assert.IsType(language.Result, device.Top);
+            Assert.Equal(nine, device.Numbers(language.Balls.Concat(language.Combination).ToArray()));
+            Assert.Equal(lucky, device.Numbers(language.Lucky)[0]);
             device.Back();
             Assert.True(device.Press(language.Exit));
             Assert.Null(device.Top);
@@ -65,31 +68,28 @@ namespace MyLuckyNumbers.Tests
         [InlineData("English")]
         [InlineData("French")]
         [InlineData("Spanish")]
-        public void TappingAnExtraBallDrawsItAgainWithinItsRules(string name)
+        public void NewNumbersAndTappedExtraBallsKeepTheirRulesAndReach49(string name)
         {
             var language = Language.Named(name);
             var device = Phone.Result(language);
 
-            for (int draw = 0; draw < 30; draw++)
+            var drawn = new HashSet<int>();
+            for (int draw = 0; draw < 100; draw++)
             {
+                device.Tap(language.NewNumbers);
                 foreach (var ball in language.Combination.Append(language.Lucky))
                     Assert.True(device.Tap(ball));
                 AssertExtraBalls(device, language);
+                drawn.UnionWith(device.Numbers(language.Balls.Concat(language.Combination).ToArray()));
             }
+            Assert.Equal(Enumerable.Range(1, 49), drawn.Order());
         }
 
         [Fact]
-        public void TheExtraBallsAreDrawnAgainWhenTheWindowGetsTheFocusBack()
+        public void TheExtraBallsDrawnAtTheFirstFocusKeepTheirRules()
         {
-            for (int run = 0; run < 30; run++)
-            {
-                var device = Phone.Result(Language.English);
-                device.Back();
-                device.Back();
-
-                Assert.Null(device.Dialog);
-                AssertExtraBalls(device, Language.English);
-            }
+            for (int run = 0; run < 100; run++)
+                AssertExtraBalls(Phone.Result(Language.English), Language.English);
         }
     }
 }

@@ -599,7 +599,7 @@ namespace MyLuckyNumbers
 
                 for (int count = 0; count < 9;)
                 {
-                    randomNumber = rand.Next(1, 49);
+                    randomNumber = rand.Next(1, 50);
 
                     if (tempList.Contains(randomNumber) || randomNumber == extraball2parse)
                     {
@@ -660,7 +660,7 @@ namespace MyLuckyNumbers
 
                     for (int count = 0; count < 1;)
                     {
-                        random = rand.Next(1, 49);
+                        random = rand.Next(1, 50);
 
                         if (uniqueList.Contains(random))
                         {
@@ -705,7 +705,7 @@ namespace MyLuckyNumbers
 
                     for (int count = 0; count < 1;)
                     {
-                        random = rand.Next(1, 49);
+                        random = rand.Next(1, 50);
 
                         if (uniqueList.Contains(random))
                         {
@@ -739,7 +739,7 @@ namespace MyLuckyNumbers
 
                     for (int count = 0; count < 1;)
                     {
-                        random = rand.Next(1, 49);
+                        random = rand.Next(1, 50);
 
                         if (uniqueList.Contains(random))
                         {
@@ -792,6 +792,7 @@ namespace MyLuckyNumbers
                     bonustxt2.PerformClick();
                     bonustxt3.PerformClick();
                     bonustxt4.PerformClick();
+                    mustScan = false;
                 }
 
             }

@@ -581,7 +581,7 @@ namespace MyLuckyNumbers
                     for (int i = 0; i < 9;)
                 {
                   
-                    num = random.Next(1, 49);
+                    num = random.Next(1, 50);
                     if (arrayNombres.Contains(num) || (num == num2))
                     {
                         continue;
@@ -639,7 +639,7 @@ namespace MyLuckyNumbers
                     for (int i = 0; i < 1;)
                     {
 
-                        num = random.Next(1, 49);
+                        num = random.Next(1, 50);
                         if (arrayNombres.Contains(num))
                         {
                             continue;
@@ -684,7 +684,7 @@ namespace MyLuckyNumbers
                     for (int i = 0; i < 1;)
                     {
 
-                        num = random.Next(1, 49);
+                        num = random.Next(1, 50);
                         if (arrayNombres.Contains(num))
                         {
                             continue;
@@ -715,7 +715,7 @@ namespace MyLuckyNumbers
                     for (int i = 0; i < 1;)
                     {
 
-                        num = random.Next(1, 49);
+                        num = random.Next(1, 50);
                         if (arrayNombres.Contains(num))
                         {
                             continue;
@@ -771,6 +771,7 @@ namespace MyLuckyNumbers
                     getsecond2.PerformClick();
                     getsecond3.PerformClick();
                     getsecond4.PerformClick();
+                    mustScan = false;
 
                 }
             }

@@ -626,7 +626,7 @@ namespace MyLuckyNumbers
 
                     AlreadyInList = false;
 
-                    rndValue = rnd.Next(1, 49);
+                    rndValue = rnd.Next(1, 50);
 
 
                     if (arrList.Contains(rndValue))
@@ -707,7 +707,7 @@ namespace MyLuckyNumbers
 
                     while (i < 1)
                     {
-                        int rndValueExp = rnd.Next(1, 49);
+                        int rndValueExp = rnd.Next(1, 50);
                         //If the number is not in the list, add it to the list
                         if (!arrList2.Contains(rndValueExp))
                         {
@@ -762,7 +762,7 @@ namespace MyLuckyNumbers
 
                     while (i < 1)
                     {
-                        int rndValueExp = rnd.Next(1, 49);
+                        int rndValueExp = rnd.Next(1, 50);
                         //If the number is not in the list, add it to the list
                         if (!arrList2.Contains(rndValueExp))
                         {
@@ -798,7 +798,7 @@ namespace MyLuckyNumbers
 
                     while (i < 1)
                     {
-                        int rndValueExp = rnd.Next(1, 49);
+                        int rndValueExp = rnd.Next(1, 50);
                         //If the number is not in the list, add it to the list
                         if (!arrList2.Contains(rndValueExp))
                         {
@@ -868,6 +868,7 @@ namespace MyLuckyNumbers
                     ball2.PerformClick();
                     ball3.PerformClick();
                     ball4.PerformClick();
+                    mustScan = false;
                 }
 
             }
