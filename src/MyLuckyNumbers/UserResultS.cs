@@ -216,8 +216,8 @@ namespace MyLuckyNumbers
             TextView txtDate = FindViewById<TextView>(Resource.Id.txtDate);
             TextView txtDay = FindViewById<TextView>(Resource.Id.txtDay);
 
-            var toolbementoo = FindViewById<Toolbar>(Resource.Id.toolbarme);
-            SetActionBar(toolbementoo);
+            var toolbar = FindViewById<Toolbar>(Resource.Id.toolbarme);
+            SetActionBar(toolbar);
             ActionBar.Title = "Menu";
 
             DateTime theDate = DateTime.Now;
@@ -226,368 +226,368 @@ namespace MyLuckyNumbers
             txtDate.Text = day;
 
             //GET BALL DATA FROM PREVIOUS ACTIVITY BY INTENT
-            var sd = (Intent.GetStringExtra("ResultText1") ?? "Data not available");
-            var sd2 = (Intent.GetStringExtra("ResultText2") ?? "Data not available");
-            var sd3 = (Intent.GetStringExtra("ResultText3") ?? "Data not available");
-            var sd4 = (Intent.GetStringExtra("ResultText4") ?? "Data not available");
-            var sd5 = (Intent.GetStringExtra("ResultText5") ?? "Data not available");
-            var sd6 = (Intent.GetStringExtra("ResultText6") ?? "Data not available");
+            var result1 = (Intent.GetStringExtra("ResultText1") ?? "Data not available");
+            var result2 = (Intent.GetStringExtra("ResultText2") ?? "Data not available");
+            var result3 = (Intent.GetStringExtra("ResultText3") ?? "Data not available");
+            var result4 = (Intent.GetStringExtra("ResultText4") ?? "Data not available");
+            var result5 = (Intent.GetStringExtra("ResultText5") ?? "Data not available");
+            var result6 = (Intent.GetStringExtra("ResultText6") ?? "Data not available");
 
             int xday = Convert.ToInt32(day);
-            byte sd1Byte = Convert.ToByte(sd);
-            byte sd2Byte = Convert.ToByte(sd2);
-            byte sd3Byte = Convert.ToByte(sd3);
-            byte sd4Byte = Convert.ToByte(sd4);
-            byte sd5Byte = Convert.ToByte(sd5);
-            byte sd6Byte = Convert.ToByte(sd6);
+            byte result1Byte = Convert.ToByte(result1);
+            byte result2Byte = Convert.ToByte(result2);
+            byte result3Byte = Convert.ToByte(result3);
+            byte result4Byte = Convert.ToByte(result4);
+            byte result5Byte = Convert.ToByte(result5);
+            byte result6Byte = Convert.ToByte(result6);
 
 
             //VARIABLE FOR DAY 1
-            int sdd1 = sd1Byte + 1;
-            int sdd2 = sd2Byte + 1;
-            int sdd3 = sd3Byte + 1;
-            int sdd4 = sd4Byte + 1;
-            int sdd5 = sd5Byte + 1;
-            int sdd6 = sd6Byte + 1;
+            int result1plus1 = result1Byte + 1;
+            int result2plus1 = result2Byte + 1;
+            int result3plus1 = result3Byte + 1;
+            int result4plus1 = result4Byte + 1;
+            int result5plus1 = result5Byte + 1;
+            int result6plus1 = result6Byte + 1;
 
             //VARIABLE FOR DAY 2
-            int sdd7 = sd1Byte + 2;
-            int sdd8 = sd2Byte + 2;
-            int sdd9 = sd3Byte + 2;
-            int sdd10 = sd4Byte + 2;
-            int sdd11 = sd5Byte + 2;
-            int sdd12 = sd6Byte + 2;
+            int result1plus2 = result1Byte + 2;
+            int result2plus2 = result2Byte + 2;
+            int result3plus2 = result3Byte + 2;
+            int result4plus2 = result4Byte + 2;
+            int result5plus2 = result5Byte + 2;
+            int result6plus2 = result6Byte + 2;
 
             //VARIABLE FOR DAY 3
-            int sdd13 = sd1Byte + 3;
-            int sdd14 = sd2Byte + 3;
-            int sdd15 = sd3Byte + 3;
-            int sdd16 = sd4Byte + 3;
-            int sdd17 = sd5Byte + 3;
-            int sdd18 = sd6Byte + 3;
+            int result1plus3 = result1Byte + 3;
+            int result2plus3 = result2Byte + 3;
+            int result3plus3 = result3Byte + 3;
+            int result4plus3 = result4Byte + 3;
+            int result5plus3 = result5Byte + 3;
+            int result6plus3 = result6Byte + 3;
 
             //VARIABLE FOR DAY 4
-            int sdd19 = sd1Byte + 4;
-            int sdd20 = sd2Byte + 4;
-            int sdd21 = sd3Byte + 4;
-            int sdd22 = sd4Byte + 4;
-            int sdd23 = sd5Byte + 4;
-            int sdd24 = sd6Byte + 4;
+            int result1plus4 = result1Byte + 4;
+            int result2plus4 = result2Byte + 4;
+            int result3plus4 = result3Byte + 4;
+            int result4plus4 = result4Byte + 4;
+            int result5plus4 = result5Byte + 4;
+            int result6plus4 = result6Byte + 4;
 
             //VARIABLE FOR DAY 5
-            int sdd25 = sd1Byte + 5;
-            int sdd26 = sd2Byte + 5;
-            int sdd27 = sd3Byte + 5;
-            int sdd28 = sd4Byte + 5;
-            int sdd29 = sd5Byte + 5;
-            int sdd30 = sd6Byte + 5;
+            int result1plus5 = result1Byte + 5;
+            int result2plus5 = result2Byte + 5;
+            int result3plus5 = result3Byte + 5;
+            int result4plus5 = result4Byte + 5;
+            int result5plus5 = result5Byte + 5;
+            int result6plus5 = result6Byte + 5;
 
             //VARIABLE FOR DAY 6
-            int sdd31 = sd1Byte + 6;
-            int sdd32 = sd2Byte + 6;
-            int sdd33 = sd3Byte + 6;
-            int sdd34 = sd4Byte + 6;
-            int sdd35 = sd5Byte + 6;
-            int sdd36 = sd6Byte + 6;
+            int result1plus6 = result1Byte + 6;
+            int result2plus6 = result2Byte + 6;
+            int result3plus6 = result3Byte + 6;
+            int result4plus6 = result4Byte + 6;
+            int result5plus6 = result5Byte + 6;
+            int result6plus6 = result6Byte + 6;
 
             //VARIABLE FOR DAY 7
-            int sdd37 = sd1Byte + 7;
-            int sdd38 = sd2Byte + 7;
-            int sdd39 = sd3Byte + 7;
-            int sdd40 = sd4Byte + 7;
-            int sdd41 = sd5Byte + 7;
-            int sdd42 = sd6Byte + 7;
+            int result1plus7 = result1Byte + 7;
+            int result2plus7 = result2Byte + 7;
+            int result3plus7 = result3Byte + 7;
+            int result4plus7 = result4Byte + 7;
+            int result5plus7 = result5Byte + 7;
+            int result6plus7 = result6Byte + 7;
 
 
             if (xday == 1)
             {
-                ball1.Text = sd;
-                ball2.Text = sd2;
-                ball3.Text = sd3;
-                ball4.Text = sd4;
-                ball5.Text = sd5;
-                ball6.Text = sd6;
+                ball1.Text = result1;
+                ball2.Text = result2;
+                ball3.Text = result3;
+                ball4.Text = result4;
+                ball5.Text = result5;
+                ball6.Text = result6;
             }
             if (xday == 2)
             {
-                ball1.Text = sdd1.ToString();
-                ball2.Text = sdd2.ToString();
-                ball3.Text = sdd3.ToString();
-                ball4.Text = sdd4.ToString();
-                ball5.Text = sdd5.ToString();
-                ball6.Text = sdd6.ToString();
+                ball1.Text = result1plus1.ToString();
+                ball2.Text = result2plus1.ToString();
+                ball3.Text = result3plus1.ToString();
+                ball4.Text = result4plus1.ToString();
+                ball5.Text = result5plus1.ToString();
+                ball6.Text = result6plus1.ToString();
             }
             if (xday == 3)
             {
-                ball1.Text = sdd7.ToString();
-                ball2.Text = sdd8.ToString();
-                ball3.Text = sdd9.ToString();
-                ball4.Text = sdd10.ToString();
-                ball5.Text = sdd11.ToString();
-                ball6.Text = sdd12.ToString();
+                ball1.Text = result1plus2.ToString();
+                ball2.Text = result2plus2.ToString();
+                ball3.Text = result3plus2.ToString();
+                ball4.Text = result4plus2.ToString();
+                ball5.Text = result5plus2.ToString();
+                ball6.Text = result6plus2.ToString();
             }
             if (xday == 4)
             {
-                ball1.Text = sdd13.ToString();
-                ball2.Text = sdd14.ToString();
-                ball3.Text = sdd15.ToString();
-                ball4.Text = sdd16.ToString();
-                ball5.Text = sdd17.ToString();
-                ball6.Text = sdd18.ToString();
+                ball1.Text = result1plus3.ToString();
+                ball2.Text = result2plus3.ToString();
+                ball3.Text = result3plus3.ToString();
+                ball4.Text = result4plus3.ToString();
+                ball5.Text = result5plus3.ToString();
+                ball6.Text = result6plus3.ToString();
             }
             if (xday == 5)
             {
-                ball1.Text = sdd19.ToString();
-                ball2.Text = sdd20.ToString();
-                ball3.Text = sdd21.ToString();
-                ball4.Text = sdd22.ToString();
-                ball5.Text = sdd23.ToString();
-                ball6.Text = sdd24.ToString();
+                ball1.Text = result1plus4.ToString();
+                ball2.Text = result2plus4.ToString();
+                ball3.Text = result3plus4.ToString();
+                ball4.Text = result4plus4.ToString();
+                ball5.Text = result5plus4.ToString();
+                ball6.Text = result6plus4.ToString();
             }
             if (xday == 6)
             {
-                ball1.Text = sdd25.ToString();
-                ball2.Text = sdd26.ToString();
-                ball3.Text = sdd27.ToString();
-                ball4.Text = sdd28.ToString();
-                ball5.Text = sdd29.ToString();
-                ball6.Text = sdd30.ToString();
+                ball1.Text = result1plus5.ToString();
+                ball2.Text = result2plus5.ToString();
+                ball3.Text = result3plus5.ToString();
+                ball4.Text = result4plus5.ToString();
+                ball5.Text = result5plus5.ToString();
+                ball6.Text = result6plus5.ToString();
             }
             if (xday == 7)
             {
-                ball1.Text = sdd31.ToString();
-                ball2.Text = sdd32.ToString();
-                ball3.Text = sdd33.ToString();
-                ball4.Text = sdd34.ToString();
-                ball5.Text = sdd35.ToString();
-                ball6.Text = sdd36.ToString();
+                ball1.Text = result1plus6.ToString();
+                ball2.Text = result2plus6.ToString();
+                ball3.Text = result3plus6.ToString();
+                ball4.Text = result4plus6.ToString();
+                ball5.Text = result5plus6.ToString();
+                ball6.Text = result6plus6.ToString();
 
             }
             if (xday == 8)
             {
-                ball1.Text = sdd37.ToString();
-                ball2.Text = sdd38.ToString();
-                ball3.Text = sdd39.ToString();
-                ball4.Text = sdd40.ToString();
-                ball5.Text = sdd41.ToString();
-                ball6.Text = sdd42.ToString();
+                ball1.Text = result1plus7.ToString();
+                ball2.Text = result2plus7.ToString();
+                ball3.Text = result3plus7.ToString();
+                ball4.Text = result4plus7.ToString();
+                ball5.Text = result5plus7.ToString();
+                ball6.Text = result6plus7.ToString();
             }
 
             if (xday == 9)
             {
-                ball1.Text = sd;
-                ball2.Text = sd2;
-                ball3.Text = sd3;
-                ball4.Text = sd4;
-                ball5.Text = sd5;
-                ball6.Text = sd6;
+                ball1.Text = result1;
+                ball2.Text = result2;
+                ball3.Text = result3;
+                ball4.Text = result4;
+                ball5.Text = result5;
+                ball6.Text = result6;
             }
             if (xday == 10)
             {
-                ball1.Text = sdd1.ToString();
-                ball2.Text = sdd2.ToString();
-                ball3.Text = sdd3.ToString();
-                ball4.Text = sdd4.ToString();
-                ball5.Text = sdd5.ToString();
-                ball6.Text = sdd6.ToString();
+                ball1.Text = result1plus1.ToString();
+                ball2.Text = result2plus1.ToString();
+                ball3.Text = result3plus1.ToString();
+                ball4.Text = result4plus1.ToString();
+                ball5.Text = result5plus1.ToString();
+                ball6.Text = result6plus1.ToString();
             }
             if (xday == 11)
             {
-                ball1.Text = sdd7.ToString();
-                ball2.Text = sdd8.ToString();
-                ball3.Text = sdd9.ToString();
-                ball4.Text = sdd10.ToString();
-                ball5.Text = sdd11.ToString();
-                ball6.Text = sdd12.ToString();
+                ball1.Text = result1plus2.ToString();
+                ball2.Text = result2plus2.ToString();
+                ball3.Text = result3plus2.ToString();
+                ball4.Text = result4plus2.ToString();
+                ball5.Text = result5plus2.ToString();
+                ball6.Text = result6plus2.ToString();
             }
             if (xday == 12)
             {
-                ball1.Text = sdd13.ToString();
-                ball2.Text = sdd14.ToString();
-                ball3.Text = sdd15.ToString();
-                ball4.Text = sdd16.ToString();
-                ball5.Text = sdd17.ToString();
-                ball6.Text = sdd18.ToString();
+                ball1.Text = result1plus3.ToString();
+                ball2.Text = result2plus3.ToString();
+                ball3.Text = result3plus3.ToString();
+                ball4.Text = result4plus3.ToString();
+                ball5.Text = result5plus3.ToString();
+                ball6.Text = result6plus3.ToString();
             }
             if (xday == 13)
             {
-                ball1.Text = sdd19.ToString();
-                ball2.Text = sdd20.ToString();
-                ball3.Text = sdd21.ToString();
-                ball4.Text = sdd22.ToString();
-                ball5.Text = sdd23.ToString();
-                ball6.Text = sdd24.ToString();
+                ball1.Text = result1plus4.ToString();
+                ball2.Text = result2plus4.ToString();
+                ball3.Text = result3plus4.ToString();
+                ball4.Text = result4plus4.ToString();
+                ball5.Text = result5plus4.ToString();
+                ball6.Text = result6plus4.ToString();
             }
             if (xday == 14)
             {
-                ball1.Text = sdd25.ToString();
-                ball2.Text = sdd26.ToString();
-                ball3.Text = sdd27.ToString();
-                ball4.Text = sdd28.ToString();
-                ball5.Text = sdd29.ToString();
-                ball6.Text = sdd30.ToString();
+                ball1.Text = result1plus5.ToString();
+                ball2.Text = result2plus5.ToString();
+                ball3.Text = result3plus5.ToString();
+                ball4.Text = result4plus5.ToString();
+                ball5.Text = result5plus5.ToString();
+                ball6.Text = result6plus5.ToString();
             }
             if (xday == 15)
             {
-                ball1.Text = sdd31.ToString();
-                ball2.Text = sdd32.ToString();
-                ball3.Text = sdd33.ToString();
-                ball4.Text = sdd34.ToString();
-                ball5.Text = sdd35.ToString();
-                ball6.Text = sdd36.ToString();
+                ball1.Text = result1plus6.ToString();
+                ball2.Text = result2plus6.ToString();
+                ball3.Text = result3plus6.ToString();
+                ball4.Text = result4plus6.ToString();
+                ball5.Text = result5plus6.ToString();
+                ball6.Text = result6plus6.ToString();
 
             }
             if (xday == 16)
             {
-                ball1.Text = sdd37.ToString();
-                ball2.Text = sdd38.ToString();
-                ball3.Text = sdd39.ToString();
-                ball4.Text = sdd40.ToString();
-                ball5.Text = sdd41.ToString();
-                ball6.Text = sdd42.ToString();
+                ball1.Text = result1plus7.ToString();
+                ball2.Text = result2plus7.ToString();
+                ball3.Text = result3plus7.ToString();
+                ball4.Text = result4plus7.ToString();
+                ball5.Text = result5plus7.ToString();
+                ball6.Text = result6plus7.ToString();
             }
 
             if (xday == 17)
             {
-                ball1.Text = sd;
-                ball2.Text = sd2;
-                ball3.Text = sd3;
-                ball4.Text = sd4;
-                ball5.Text = sd5;
-                ball6.Text = sd6;
+                ball1.Text = result1;
+                ball2.Text = result2;
+                ball3.Text = result3;
+                ball4.Text = result4;
+                ball5.Text = result5;
+                ball6.Text = result6;
             }
             if (xday == 18)
             {
-                ball1.Text = sdd1.ToString();
-                ball2.Text = sdd2.ToString();
-                ball3.Text = sdd3.ToString();
-                ball4.Text = sdd4.ToString();
-                ball5.Text = sdd5.ToString();
-                ball6.Text = sdd6.ToString();
+                ball1.Text = result1plus1.ToString();
+                ball2.Text = result2plus1.ToString();
+                ball3.Text = result3plus1.ToString();
+                ball4.Text = result4plus1.ToString();
+                ball5.Text = result5plus1.ToString();
+                ball6.Text = result6plus1.ToString();
             }
             if (xday == 19)
             {
-                ball1.Text = sdd7.ToString();
-                ball2.Text = sdd8.ToString();
-                ball3.Text = sdd9.ToString();
-                ball4.Text = sdd10.ToString();
-                ball5.Text = sdd11.ToString();
-                ball6.Text = sdd12.ToString();
+                ball1.Text = result1plus2.ToString();
+                ball2.Text = result2plus2.ToString();
+                ball3.Text = result3plus2.ToString();
+                ball4.Text = result4plus2.ToString();
+                ball5.Text = result5plus2.ToString();
+                ball6.Text = result6plus2.ToString();
             }
             if (xday == 20)
             {
-                ball1.Text = sdd13.ToString();
-                ball2.Text = sdd14.ToString();
-                ball3.Text = sdd15.ToString();
-                ball4.Text = sdd16.ToString();
-                ball5.Text = sdd17.ToString();
-                ball6.Text = sdd18.ToString();
+                ball1.Text = result1plus3.ToString();
+                ball2.Text = result2plus3.ToString();
+                ball3.Text = result3plus3.ToString();
+                ball4.Text = result4plus3.ToString();
+                ball5.Text = result5plus3.ToString();
+                ball6.Text = result6plus3.ToString();
             }
             if (xday == 21)
             {
-                ball1.Text = sdd19.ToString();
-                ball2.Text = sdd20.ToString();
-                ball3.Text = sdd21.ToString();
-                ball4.Text = sdd22.ToString();
-                ball5.Text = sdd23.ToString();
-                ball6.Text = sdd24.ToString();
+                ball1.Text = result1plus4.ToString();
+                ball2.Text = result2plus4.ToString();
+                ball3.Text = result3plus4.ToString();
+                ball4.Text = result4plus4.ToString();
+                ball5.Text = result5plus4.ToString();
+                ball6.Text = result6plus4.ToString();
             }
             if (xday == 22)
             {
-                ball1.Text = sdd25.ToString();
-                ball2.Text = sdd26.ToString();
-                ball3.Text = sdd27.ToString();
-                ball4.Text = sdd28.ToString();
-                ball5.Text = sdd29.ToString();
-                ball6.Text = sdd30.ToString();
+                ball1.Text = result1plus5.ToString();
+                ball2.Text = result2plus5.ToString();
+                ball3.Text = result3plus5.ToString();
+                ball4.Text = result4plus5.ToString();
+                ball5.Text = result5plus5.ToString();
+                ball6.Text = result6plus5.ToString();
             }
             if (xday == 23)
             {
-                ball1.Text = sdd31.ToString();
-                ball2.Text = sdd32.ToString();
-                ball3.Text = sdd33.ToString();
-                ball4.Text = sdd34.ToString();
-                ball5.Text = sdd35.ToString();
-                ball6.Text = sdd36.ToString();
+                ball1.Text = result1plus6.ToString();
+                ball2.Text = result2plus6.ToString();
+                ball3.Text = result3plus6.ToString();
+                ball4.Text = result4plus6.ToString();
+                ball5.Text = result5plus6.ToString();
+                ball6.Text = result6plus6.ToString();
 
             }
             if (xday == 24)
             {
-                ball1.Text = sdd37.ToString();
-                ball2.Text = sdd38.ToString();
-                ball3.Text = sdd39.ToString();
-                ball4.Text = sdd40.ToString();
-                ball5.Text = sdd41.ToString();
-                ball6.Text = sdd42.ToString();
+                ball1.Text = result1plus7.ToString();
+                ball2.Text = result2plus7.ToString();
+                ball3.Text = result3plus7.ToString();
+                ball4.Text = result4plus7.ToString();
+                ball5.Text = result5plus7.ToString();
+                ball6.Text = result6plus7.ToString();
             }
 
             if (xday == 25)
             {
-                ball1.Text = sd;
-                ball2.Text = sd2;
-                ball3.Text = sd3;
-                ball4.Text = sd4;
-                ball5.Text = sd5;
-                ball6.Text = sd6;
+                ball1.Text = result1;
+                ball2.Text = result2;
+                ball3.Text = result3;
+                ball4.Text = result4;
+                ball5.Text = result5;
+                ball6.Text = result6;
             }
             if (xday == 26)
             {
-                ball1.Text = sdd1.ToString();
-                ball2.Text = sdd2.ToString();
-                ball3.Text = sdd3.ToString();
-                ball4.Text = sdd4.ToString();
-                ball5.Text = sdd5.ToString();
-                ball6.Text = sdd6.ToString();
+                ball1.Text = result1plus1.ToString();
+                ball2.Text = result2plus1.ToString();
+                ball3.Text = result3plus1.ToString();
+                ball4.Text = result4plus1.ToString();
+                ball5.Text = result5plus1.ToString();
+                ball6.Text = result6plus1.ToString();
             }
             if (xday == 27)
             {
-                ball1.Text = sdd7.ToString();
-                ball2.Text = sdd8.ToString();
-                ball3.Text = sdd9.ToString();
-                ball4.Text = sdd10.ToString();
-                ball5.Text = sdd11.ToString();
-                ball6.Text = sdd12.ToString();
+                ball1.Text = result1plus2.ToString();
+                ball2.Text = result2plus2.ToString();
+                ball3.Text = result3plus2.ToString();
+                ball4.Text = result4plus2.ToString();
+                ball5.Text = result5plus2.ToString();
+                ball6.Text = result6plus2.ToString();
             }
             if (xday == 28)
             {
-                ball1.Text = sdd13.ToString();
-                ball2.Text = sdd14.ToString();
-                ball3.Text = sdd15.ToString();
-                ball4.Text = sdd16.ToString();
-                ball5.Text = sdd17.ToString();
-                ball6.Text = sdd18.ToString();
+                ball1.Text = result1plus3.ToString();
+                ball2.Text = result2plus3.ToString();
+                ball3.Text = result3plus3.ToString();
+                ball4.Text = result4plus3.ToString();
+                ball5.Text = result5plus3.ToString();
+                ball6.Text = result6plus3.ToString();
             }
             if (xday == 29)
             {
-                ball1.Text = sdd19.ToString();
-                ball2.Text = sdd20.ToString();
-                ball3.Text = sdd21.ToString();
-                ball4.Text = sdd22.ToString();
-                ball5.Text = sdd23.ToString();
-                ball6.Text = sdd24.ToString();
+                ball1.Text = result1plus4.ToString();
+                ball2.Text = result2plus4.ToString();
+                ball3.Text = result3plus4.ToString();
+                ball4.Text = result4plus4.ToString();
+                ball5.Text = result5plus4.ToString();
+                ball6.Text = result6plus4.ToString();
             }
             if (xday == 30)
             {
-                ball1.Text = sdd25.ToString();
-                ball2.Text = sdd26.ToString();
-                ball3.Text = sdd27.ToString();
-                ball4.Text = sdd28.ToString();
-                ball5.Text = sdd29.ToString();
-                ball6.Text = sdd30.ToString();
+                ball1.Text = result1plus5.ToString();
+                ball2.Text = result2plus5.ToString();
+                ball3.Text = result3plus5.ToString();
+                ball4.Text = result4plus5.ToString();
+                ball5.Text = result5plus5.ToString();
+                ball6.Text = result6plus5.ToString();
             }
             if (xday == 31)
             {
-                ball1.Text = sdd31.ToString();
-                ball2.Text = sdd32.ToString();
-                ball3.Text = sdd33.ToString();
-                ball4.Text = sdd34.ToString();
-                ball5.Text = sdd35.ToString();
-                ball6.Text = sdd36.ToString();
+                ball1.Text = result1plus6.ToString();
+                ball2.Text = result2plus6.ToString();
+                ball3.Text = result3plus6.ToString();
+                ball4.Text = result4plus6.ToString();
+                ball5.Text = result5plus6.ToString();
+                ball6.Text = result6plus6.ToString();
 
             }
 
-            ImageView imKirby = FindViewById<ImageView>(Resource.Id.imKirby);
-            var animation2 = (AnimationDrawable)imKirby.Drawable;
+            ImageView imageView = FindViewById<ImageView>(Resource.Id.imKirby);
+            var animation2 = (AnimationDrawable)imageView.Drawable;
             animation2.OneShot = true;
             animation2.Start();
 
@@ -649,27 +649,18 @@ namespace MyLuckyNumbers
 
                 }
                 arrList.Sort();
-                var ball1Value = arrList[0].ToString();
-                var ball2Value = arrList[1].ToString();
-                var ball3Value = arrList[2].ToString();
-                var ball4Value = arrList[3].ToString();
-                var ball5Value = arrList[4].ToString();
-                var ball6Value = arrList[5].ToString();
-                var ball7Value = arrList[6].ToString();
-                var ball8Value = arrList[7].ToString();
-                var ball9Value = arrList[8].ToString();
 
                 //DISPLAY NUMBERS ON SCREEN
 
-                ball1.Text = ball1Value;
-                ball2.Text = ball2Value;
-                ball3.Text = ball3Value;
-                ball4.Text = ball4Value;
-                ball5.Text = ball5Value;
-                ball6.Text = ball6Value;
-                ballextra.Text = ball7Value;
-                ballextra8.Text = ball8Value;
-                ballextra9.Text = ball9Value;
+                ball1.Text = arrList[0].ToString();
+                ball2.Text = arrList[1].ToString();
+                ball3.Text = arrList[2].ToString();
+                ball4.Text = arrList[3].ToString();
+                ball5.Text = arrList[4].ToString();
+                ball6.Text = arrList[5].ToString();
+                ballextra.Text = arrList[6].ToString();
+                ballextra8.Text = arrList[7].ToString();
+                ballextra9.Text = arrList[8].ToString();
 
                 
                 animation2.OneShot = true;
@@ -823,27 +814,18 @@ namespace MyLuckyNumbers
                 CultureInfo cult = CultureInfo.GetCultureInfo("es-ES");
 
                 // Store the value in Strings
-                string txt = DateTime.Now.ToString("F", cult);
+                string dateText = DateTime.Now.ToString("F", cult);
 
-                var balls1 = ball1.Text;
-                var balls2 = ball2.Text;
-                var balls3 = ball3.Text;
-                var balls4 = ball4.Text;
-                var balls5 = ball5.Text;
-                var balls6 = ball6.Text;
-                var balls7 = ballextra.Text;
-                var balls8 = ballextra8.Text;
-                var balls9 = ballextra9.Text;
 
-                string sp = balls1 + "," + balls2 + "," + balls3 + "," + balls4 + "," + balls5 + "," + balls6 + ". \n\n" + "Su número de suerte : " + "\n" + ballextra2.Text;
-                string sp2 = "La combinación 7, 8, 9 es :" + "\n" + balls7 + "," + balls8 + "," + balls9;
+                string numbers = ball1.Text + "," + ball2.Text + "," + ball3.Text + "," + ball4.Text + "," + ball5.Text + "," + ball6.Text + ". \n\n" + "Su número de suerte : " + "\n" + ballextra2.Text;
+                string combination = "La combinación 7, 8, 9 es :" + "\n" + ballextra.Text + "," + ballextra8.Text + "," + ballextra9.Text;
 
                 Intent email = new Intent(Intent.ActionSend);
                 email.PutExtra(Intent.ExtraEmail, new string[]{
                 });
                 email.PutExtra(Intent.ExtraSubject, "Tus números de la suerte del día");
-                email.PutExtra("Resultado de números", sp);
-                email.PutExtra(Intent.ExtraText, "Mis 6 49 números de la suerte para hoy son  :\n" + sp + "\n\n" + sp2 + "\n\n" + txt + "\n\nGracias por elegir nuestra aplicación :)");
+                email.PutExtra("Resultado de números", numbers);
+                email.PutExtra(Intent.ExtraText, "Mis 6 49 números de la suerte para hoy son  :\n" + numbers + "\n\n" + combination + "\n\n" + dateText + "\n\nGracias por elegir nuestra aplicación :)");
                 email.SetType("message/rfc822");
 
                 StartActivity(email);
@@ -859,15 +841,15 @@ namespace MyLuckyNumbers
             {
                 if (mustScan)
                 {
-                    Button ball1 = FindViewById<Button>(Resource.Id.btnextra);
-                    Button ball2 = FindViewById<Button>(Resource.Id.btn_luckyN);
-                    Button ball3 = FindViewById<Button>(Resource.Id.btnextra8);
-                    Button ball4 = FindViewById<Button>(Resource.Id.btnextra9);
+                    Button ballextra = FindViewById<Button>(Resource.Id.btnextra);
+                    Button ballextra2 = FindViewById<Button>(Resource.Id.btn_luckyN);
+                    Button ballextra8 = FindViewById<Button>(Resource.Id.btnextra8);
+                    Button ballextra9 = FindViewById<Button>(Resource.Id.btnextra9);
 
-                    ball1.PerformClick();
-                    ball2.PerformClick();
-                    ball3.PerformClick();
-                    ball4.PerformClick();
+                    ballextra.PerformClick();
+                    ballextra2.PerformClick();
+                    ballextra8.PerformClick();
+                    ballextra9.PerformClick();
                     mustScan = false;
                 }
 
