@@ -47,14 +47,14 @@ namespace MyLuckyNumbers
 
                 case Resource.Id.rateapp:
                     Android.Net.Uri uri = Android.Net.Uri.Parse("https://play.google.com/store/apps/details?id=com.ixvadex.my_today_lucky_numbers");
-                    Intent likeIng = new Intent(Intent.ActionView, uri);
-                    StartActivity(likeIng);
+                    Intent intent2 = new Intent(Intent.ActionView, uri);
+                    StartActivity(intent2);
                     return true;
 
                 case Resource.Id.ourapp:
                     Android.Net.Uri uri2 = Android.Net.Uri.Parse("http://play.google.com/store/search?q=ixvadex");
-                    Intent likeIng2 = new Intent(Intent.ActionView, uri2);
-                    StartActivity(likeIng2);
+                    Intent intent3 = new Intent(Intent.ActionView, uri2);
+                    StartActivity(intent3);
                     return true;
 
                 case Resource.Id.contactdeveloper:
@@ -178,7 +178,7 @@ namespace MyLuckyNumbers
             Button ballextra8 = FindViewById<Button>(Resource.Id.ballextra8);
             Button ballextra9 = FindViewById<Button>(Resource.Id.ballextra9);
             Button day = FindViewById<Button>(Resource.Id.day);
-            TextView var = FindViewById<TextView>(Resource.Id.Number);
+            TextView number = FindViewById<TextView>(Resource.Id.Number);
             TextView dayoftheweek = FindViewById<TextView>(Resource.Id.dayoftheweek);
             var toolbar = FindViewById<Android.Widget.Toolbar>(Resource.Id.toolbar);
             SetActionBar(toolbar);
@@ -187,7 +187,7 @@ namespace MyLuckyNumbers
 
             DateTime today = DateTime.Now;
             string day2 = today.ToString("dd");
-            var.Text = "" + day2;
+            number.Text = day2;
             string result1 = Intent.GetStringExtra("ResultText1") ?? "Data not available";
             string result2 = Intent.GetStringExtra("ResultText2") ?? "Data not available";
             string result3 = Intent.GetStringExtra("ResultText3") ?? "Data not available";
@@ -613,26 +613,15 @@ namespace MyLuckyNumbers
                 }
 
                 tempList.Sort();
-                string ball11 = tempList[0].ToString();
-                string ball22 = tempList[1].ToString();
-                string ball33 = tempList[2].ToString();
-                string ball44 = tempList[3].ToString();
-                string ball55 = tempList[4].ToString();
-                string ball66 = tempList[5].ToString();
-                string ball7 = tempList[6].ToString();
-                string ball8 = tempList[7].ToString();
-                string ball9 = tempList[8].ToString();
-
-
-                Ball1.Text = ball11;
-                Ball2.Text = ball22;
-                Ball3.Text = ball33;
-                Ball4.Text = ball44;
-                Ball5.Text = ball55;
-                Ball6.Text = ball66;
-                ballextra.Text = ball7;
-                ballextra8.Text = ball8;
-                ballextra9.Text = ball9;
+                Ball1.Text = tempList[0].ToString();
+                Ball2.Text = tempList[1].ToString();
+                Ball3.Text = tempList[2].ToString();
+                Ball4.Text = tempList[3].ToString();
+                Ball5.Text = tempList[4].ToString();
+                Ball6.Text = tempList[5].ToString();
+                ballextra.Text = tempList[6].ToString();
+                ballextra8.Text = tempList[7].ToString();
+                ballextra9.Text = tempList[8].ToString();
                 animation2.OneShot = true;
                 animation2.Start();
                 Ball1.StartAnimation(rotateAboutCenterAnimation);
@@ -664,7 +653,7 @@ namespace MyLuckyNumbers
 
                         if (uniqueList.Contains(random))
                         {
-                            continue; ;
+                            continue;
                         }
                         else
                         {
@@ -709,7 +698,7 @@ namespace MyLuckyNumbers
 
                         if (uniqueList.Contains(random))
                         {
-                            continue; ;
+                            continue;
                         }
                         else
                         {
@@ -743,7 +732,7 @@ namespace MyLuckyNumbers
 
                         if (uniqueList.Contains(random))
                         {
-                            continue; ;
+                            continue;
                         }
                         else
                         {
@@ -781,17 +770,17 @@ namespace MyLuckyNumbers
         {
             if (hasFocus)
             {
-                Button bonustxt1 = FindViewById<Button>(Resource.Id.ballextra);
-                Button bonustxt2 = FindViewById<Button>(Resource.Id.ballextra2);
-                Button bonustxt3 = FindViewById<Button>(Resource.Id.ballextra8);
-                Button bonustxt4 = FindViewById<Button>(Resource.Id.ballextra9);
+                Button ballextra = FindViewById<Button>(Resource.Id.ballextra);
+                Button ballextra2 = FindViewById<Button>(Resource.Id.ballextra2);
+                Button ballextra8 = FindViewById<Button>(Resource.Id.ballextra8);
+                Button ballextra9 = FindViewById<Button>(Resource.Id.ballextra9);
 
                 if (mustScan)
                 {
-                    bonustxt1.PerformClick();
-                    bonustxt2.PerformClick();
-                    bonustxt3.PerformClick();
-                    bonustxt4.PerformClick();
+                    ballextra.PerformClick();
+                    ballextra2.PerformClick();
+                    ballextra8.PerformClick();
+                    ballextra9.PerformClick();
                     mustScan = false;
                 }
 
