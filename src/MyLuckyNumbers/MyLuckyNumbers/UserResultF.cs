@@ -592,25 +592,15 @@ namespace MyLuckyNumbers
                 }
 
                 arrayNombres.Sort();
-                string res1 = arrayNombres[0].ToString();
-                string res2 = arrayNombres[1].ToString();
-                string res3 = arrayNombres[2].ToString();
-                string res4 = arrayNombres[3].ToString();
-                string res5 = arrayNombres[4].ToString();
-                string res6 = arrayNombres[5].ToString();
-                string res7 = arrayNombres[6].ToString();
-                string res8 = arrayNombres[7].ToString();
-                string res9 = arrayNombres[8].ToString();
-
-                ball1.Text = res1;
-                ball2.Text = res2;
-                ball3.Text = res3;
-                ball4.Text = res4;
-                ball5.Text = res5;
-                ball6.Text = res6;
-                ballextra.Text = res7;
-                ballextra8.Text = res8;
-                ballextra9.Text = res9;
+                ball1.Text = arrayNombres[0].ToString();
+                ball2.Text = arrayNombres[1].ToString();
+                ball3.Text = arrayNombres[2].ToString();
+                ball4.Text = arrayNombres[3].ToString();
+                ball5.Text = arrayNombres[4].ToString();
+                ball6.Text = arrayNombres[5].ToString();
+                ballextra.Text = arrayNombres[6].ToString();
+                ballextra8.Text = arrayNombres[7].ToString();
+                ballextra9.Text = arrayNombres[8].ToString();
 
                     animation2.OneShot = true;
                     animation2.Start();
@@ -760,17 +750,17 @@ namespace MyLuckyNumbers
         {
             if (hasFocus)
             {
-                Button getsecond = FindViewById<Button>(Resource.Id.card_viewb);
-                Button getsecond2 = FindViewById<Button>(Resource.Id.card_viewn);
-                Button getsecond3 = FindViewById<Button>(Resource.Id.card_view7);
-                Button getsecond4 = FindViewById<Button>(Resource.Id.card_view9);
+                Button ballextra = FindViewById<Button>(Resource.Id.card_viewb);
+                Button ballextra2 = FindViewById<Button>(Resource.Id.card_viewn);
+                Button ballextra8 = FindViewById<Button>(Resource.Id.card_view7);
+                Button ballextra9 = FindViewById<Button>(Resource.Id.card_view9);
 
                 if (mustScan)
                 {
-                    getsecond.PerformClick();
-                    getsecond2.PerformClick();
-                    getsecond3.PerformClick();
-                    getsecond4.PerformClick();
+                    ballextra.PerformClick();
+                    ballextra2.PerformClick();
+                    ballextra8.PerformClick();
+                    ballextra9.PerformClick();
                     mustScan = false;
 
                 }
