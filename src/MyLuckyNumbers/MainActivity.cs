@@ -26,14 +26,14 @@ namespace MyLuckyNumbers
 
                 case Resource.Id.author:
 
-                    var mySingleton = new Intent(Intent.ActionSend);
-                    mySingleton.SetType("text/plain");
+                    var shareIntent = new Intent(Intent.ActionSend);
+                    shareIntent.SetType("text/plain");
                     string text = "Hi, I used this app and i like it." +
                     " Just click the link below if you trust my taste :\n\n" +
                     "https://play.google.com/store/apps/details?id=com.ixvadex.my_today_lucky_numbers";
-                    mySingleton.PutExtra(Intent.ExtraSubject, "Interesting app For 6/49");
-                    mySingleton.PutExtra(Intent.ExtraText, text);
-                    StartActivity(Intent.CreateChooser(mySingleton, "Share via"));
+                    shareIntent.PutExtra(Intent.ExtraSubject, "Interesting app For 6/49");
+                    shareIntent.PutExtra(Intent.ExtraText, text);
+                    StartActivity(Intent.CreateChooser(shareIntent, "Share via"));
                     return true;
 
 
@@ -71,7 +71,7 @@ namespace MyLuckyNumbers
                         " Thank You");
                     alert.SetCancelable(false);
 
-                    alert.SetPositiveButton("OK", (a, @as) =>
+                    alert.SetPositiveButton("OK", (senderAlert, args) =>
                     {
                         OnPause();
 
@@ -79,7 +79,7 @@ namespace MyLuckyNumbers
 
 
                     // Create an email
-                    alert.SetNegativeButton("Contact Developer", (a, @as) =>
+                    alert.SetNegativeButton("Contact Developer", (senderAlert, args) =>
                     {
 
 
@@ -113,7 +113,7 @@ namespace MyLuckyNumbers
                         "\n\nMerci");
                     alert1.SetCancelable(false);
 
-                    alert1.SetPositiveButton("OK", (a, @as) =>
+                    alert1.SetPositiveButton("OK", (senderAlert, args) =>
                     {
                         OnPause();
 
@@ -121,7 +121,7 @@ namespace MyLuckyNumbers
 
 
                     // Create an email
-                    alert1.SetNegativeButton("Contacter Developpeur", (a, @as) =>
+                    alert1.SetNegativeButton("Contacter Developpeur", (senderAlert, args) =>
                     {
 
 
@@ -156,7 +156,7 @@ namespace MyLuckyNumbers
                         "en el botón Our Apps.\n\nGracias");
                     alert12.SetCancelable(false);
 
-                    alert12.SetPositiveButton("OK", (a, @as) =>
+                    alert12.SetPositiveButton("OK", (senderAlert, args) =>
                     {
                         OnPause();
 
@@ -164,7 +164,7 @@ namespace MyLuckyNumbers
 
 
                     // Create an email
-                    alert12.SetNegativeButton("Contacta con desarrollador", (a, @as) =>
+                    alert12.SetNegativeButton("Contacta con desarrollador", (senderAlert, args) =>
                     {
 
 
@@ -232,7 +232,7 @@ namespace MyLuckyNumbers
                     "Gracias");
                 alert.SetCancelable(false);
 
-                alert.SetPositiveButton("OK", (@do, @if) =>
+                alert.SetPositiveButton("OK", (senderAlert, args) =>
                 {
                     OnPause();
 

@@ -12,8 +12,6 @@ using Android.Views.Animations;
 using Android.Webkit;
 using Android.Widget;
 using Android.Net;
-using IList = System.Collections.IList;
-using Debug = System.Diagnostics.Debug;
 
 namespace MyLuckyNumbers
 {
@@ -35,9 +33,9 @@ namespace MyLuckyNumbers
 				case Resource.Id.share:
 					Intent MyIntent = new Intent(Intent.ActionSend);
 					MyIntent.SetType("text/plain");
-					string SharedTekst = "Hi, I used this app and i like it. Just click the link below if you trust my taste :\n\nhttps://play.google.com/store/apps/details?id=com.exampleapps.my_today_lucky_numbers";
+					string SharedText = "Hi, I used this app and i like it. Just click the link below if you trust my taste :\n\nhttps://play.google.com/store/apps/details?id=com.exampleapps.my_today_lucky_numbers";
 					MyIntent.PutExtra(Intent.ExtraSubject, "Interesting app For 6/49");
-					MyIntent.PutExtra(Intent.ExtraText, SharedTekst);
+					MyIntent.PutExtra(Intent.ExtraText, SharedText);
 					StartActivity(Intent.CreateChooser(MyIntent, "Share via"));
 					return true;
 
