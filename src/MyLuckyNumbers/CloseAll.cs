@@ -21,6 +21,7 @@ namespace MyLuckyNumbers
         {
             base.OnCreate(bundle);
             StartActivity(typeof(UserInfo));
+            Finish();
         }
     }
 
@@ -31,6 +32,7 @@ namespace MyLuckyNumbers
         {
             base.OnCreate(bundle);
             StartActivity(typeof(UserInfoF));
+            Finish();
         }
     }
 
@@ -41,6 +43,7 @@ namespace MyLuckyNumbers
         {
             base.OnCreate(savedInstanceState);
             StartActivity(typeof(UserInfoS));
+            Finish();
         }
     }
 }

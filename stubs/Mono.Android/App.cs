@@ -53,7 +53,7 @@ namespace Android.App
 
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
 
-        public virtual void OnBackPressed() => device.Stack.Remove(this);
+        public virtual void OnBackPressed() => Finish();
 
         public virtual void OnWindowFocusChanged(bool hasFocus)
         {
@@ -74,6 +74,8 @@ namespace Android.App
         public void StartActivity(Type type) => StartActivity(new Intent(this, type));
 
         public void StartActivity(Intent intent) => device.Start(intent);
+
+        public void Finish() => device.Stack.Remove(this);
 
         public void FinishAffinity() => device.Stack.Clear();
     }

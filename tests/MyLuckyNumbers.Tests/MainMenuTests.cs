@@ -58,6 +58,7 @@ namespace MyLuckyNumbers.Tests
             var device = Phone.Start(started);
 
             Assert.IsType(top, device.Top);
+            Assert.Single(device.Activities);
         }
     }
 }
