@@ -73,7 +73,6 @@ namespace MyLuckyNumbers
 
                     alert.SetPositiveButton("OK", (senderAlert, args) =>
                     {
-                        OnPause();
 
                     });
 
@@ -115,7 +114,6 @@ namespace MyLuckyNumbers
 
                     alert1.SetPositiveButton("OK", (senderAlert, args) =>
                     {
-                        OnPause();
 
                     });
 
@@ -158,7 +156,6 @@ namespace MyLuckyNumbers
 
                     alert12.SetPositiveButton("OK", (senderAlert, args) =>
                     {
-                        OnPause();
 
                     });
 
@@ -234,7 +231,6 @@ namespace MyLuckyNumbers
 
                 alert.SetPositiveButton("OK", (senderAlert, args) =>
                 {
-                    OnPause();
 
                 });
 

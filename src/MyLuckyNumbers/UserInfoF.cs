@@ -55,7 +55,7 @@ namespace MyLuckyNumbers
 					GlobalInfoDialog.SetIcon(Android.Resource.Drawable.IcDialogInfo);
 					GlobalInfoDialog.SetMessage("To report a bug, to send a comment or any suggestion, please contact us at :\n\n contact@exampleapps.example.\n\nPlease take a look at our other free apps by clicking on Our Apps button.\n\n Thank You");
 					GlobalInfoDialog.SetCancelable(false);
-					GlobalInfoDialog.SetPositiveButton("OK", delegate { OnPause(); });
+					GlobalInfoDialog.SetPositiveButton("OK", delegate { });
 					GlobalInfoDialog.SetNegativeButton("Contact Developer", delegate
 					{
 						Intent myInfoIntent = new Intent(Android.Content.Intent.ActionSend);
@@ -72,7 +72,7 @@ namespace MyLuckyNumbers
 					FrenchInfoDialog.SetIcon(Android.Resource.Drawable.IcDialogInfo);
 					FrenchInfoDialog.SetMessage("Pour signaler un bug, pour envoyer un commentaire ou toute suggestion, contactez - nous à:   \n\n contact@exampleapps.example.\n\nVeuillez consulter nos autres applications gratuites en cliquant sur le bouton Our Apps.\n\nMerci");
 					FrenchInfoDialog.SetCancelable(false);
-					FrenchInfoDialog.SetPositiveButton("OK", delegate { OnPause(); });
+					FrenchInfoDialog.SetPositiveButton("OK", delegate { });
 					FrenchInfoDialog.SetNegativeButton("Contacter Developpeur", delegate
 					{
 						Intent myFrenchIntent = new Intent(Android.Content.Intent.ActionSend);
@@ -89,7 +89,7 @@ namespace MyLuckyNumbers
 					SpanishInfoDialog.SetIcon(Android.Resource.Drawable.IcDialogInfo);
 					SpanishInfoDialog.SetMessage("Para reportar un error, enviar un comentario o cualquier sugerencia, por favor contáctenos en:  \n\ncontact@exampleapps.example.\n\nPor favor, eche un vistazo a nuestras otras aplicaciones gratuitas haciendo clic en el botón Our Apps.\n\nGracias");
 					SpanishInfoDialog.SetCancelable(false);
-					SpanishInfoDialog.SetPositiveButton("OK", delegate { OnPause(); });
+					SpanishInfoDialog.SetPositiveButton("OK", delegate { });
 					SpanishInfoDialog.SetNegativeButton("Contacta con desarrollador", delegate
 					{
 						Intent mySpanishIntent = new Intent(Android.Content.Intent.ActionSend);
@@ -212,7 +212,7 @@ namespace MyLuckyNumbers
 					NotChoosen1.SetIcon(Android.Resource.Drawable.IcDialogAlert);
 					NotChoosen1.SetMessage("Tu as oublié de choisir ta couleur préférée");
 					NotChoosen1.SetCancelable(false);
-					NotChoosen1.SetPositiveButton("OK", delegate { OnPause(); });
+					NotChoosen1.SetPositiveButton("OK", delegate { });
 					NotChoosen1.Show();
 				}
 
@@ -223,7 +223,7 @@ namespace MyLuckyNumbers
 					NotChoosen2.SetIcon(Android.Resource.Drawable.IcDialogAlert);
 					NotChoosen2.SetMessage("Tu as oublié de choisir ton jour préféré");
 					NotChoosen2.SetCancelable(false);
-					NotChoosen2.SetPositiveButton("OK", delegate { OnPause(); });
+					NotChoosen2.SetPositiveButton("OK", delegate { });
 					NotChoosen2.Show();
 				}
 
@@ -234,7 +234,7 @@ namespace MyLuckyNumbers
 					NotChoosen3.SetIcon(Android.Resource.Drawable.IcDialogAlert);
 					NotChoosen3.SetMessage("Tu as oublié de choisir ta note préférée");
 					NotChoosen3.SetCancelable(false);
-					NotChoosen3.SetPositiveButton("OK", delegate { OnPause(); });
+					NotChoosen3.SetPositiveButton("OK", delegate { });
 					NotChoosen3.Show();
 				}
 
@@ -245,7 +245,7 @@ namespace MyLuckyNumbers
 					NotChoosen4.SetIcon(Android.Resource.Drawable.IcDialogAlert);
 					NotChoosen4.SetMessage("Tu as oublié de choisir ta merveille préférée");
 					NotChoosen4.SetCancelable(false);
-					NotChoosen4.SetPositiveButton("OK", delegate { OnPause(); });
+					NotChoosen4.SetPositiveButton("OK", delegate { });
 					NotChoosen4.Show();
 				}
 
@@ -256,7 +256,7 @@ namespace MyLuckyNumbers
 					NotChoosen5.SetIcon(Android.Resource.Drawable.IcDialogAlert);
 					NotChoosen5.SetMessage("Tu as oublié de choisir ta direction préférée");
 					NotChoosen5.SetCancelable(false);
-					NotChoosen5.SetPositiveButton("OK", delegate { OnPause(); });
+					NotChoosen5.SetPositiveButton("OK", delegate { });
 					NotChoosen5.Show();
 				}
 
@@ -267,7 +267,7 @@ namespace MyLuckyNumbers
 					NotChoosen6.SetIcon(Android.Resource.Drawable.IcDialogAlert);
 					NotChoosen6.SetMessage("Tu as oublié de choisir ta partie du corps préférée");
 					NotChoosen6.SetCancelable(false);
-					NotChoosen6.SetPositiveButton("OK", delegate { OnPause(); });
+					NotChoosen6.SetPositiveButton("OK", delegate { });
 					NotChoosen6.Show();
 				}
 				else { 

@@ -60,7 +60,6 @@ namespace MyLuckyNumbers
                 myAlert.SetCancelable(false);
                 myAlert.SetPositiveButton("OK", (a, args) =>
                 {
-                    OnPause();
                 });
                 myAlert.SetNegativeButton("Contact Developer", (a, args) =>
                 {
@@ -83,7 +82,6 @@ namespace MyLuckyNumbers
                 myAlert.SetCancelable(false);
                 myAlert.SetPositiveButton("OK", (a, args) =>
                 {
-                    OnPause();
                 });
                 myAlert.SetNegativeButton("Contacter Developpeur", (a, args) =>
                 {
@@ -106,7 +104,6 @@ namespace MyLuckyNumbers
                 myAlert.SetCancelable(false);
                 myAlert.SetPositiveButton("OK", (a, args) =>
                 {
-                    OnPause();
                 });
                 myAlert.SetNegativeButton("Contacta con desarrollador", (a, args) =>
                 {
@@ -210,7 +207,6 @@ namespace MyLuckyNumbers
                     myAlert.SetCancelable(false);
                     myAlert.SetPositiveButton("OK", (s, e) =>
                     {
-                        OnPause();
                     });
                     myAlert.Show();
                 }
@@ -223,7 +219,6 @@ namespace MyLuckyNumbers
                     myAlert.SetCancelable(false);
                     myAlert.SetPositiveButton("OK", (s, e) =>
                     {
-                        OnPause();
                     });
                     myAlert.Show();
                 }
@@ -236,7 +231,6 @@ namespace MyLuckyNumbers
                     myAlert.SetCancelable(false);
                     myAlert.SetPositiveButton("OK", (s, e) =>
                     {
-                        OnPause();
                     });
                     myAlert.Show();
                 }
@@ -249,7 +243,6 @@ namespace MyLuckyNumbers
                     myAlert.SetCancelable(false);
                     myAlert.SetPositiveButton("OK", (s, e) =>
                     {
-                        OnPause();
                     });
                     myAlert.Show();
                 }
@@ -262,7 +255,6 @@ namespace MyLuckyNumbers
                     myAlert.SetCancelable(false);
                     myAlert.SetPositiveButton("OK", (s, e) =>
                     {
-                        OnPause();
                     });
                     myAlert.Show();
                 }
@@ -275,7 +267,6 @@ namespace MyLuckyNumbers
                     myAlert.SetCancelable(false);
                     myAlert.SetPositiveButton("OK", (s, e) =>
                     {
-                        OnPause();
                     });
                     myAlert.Show();
                 }

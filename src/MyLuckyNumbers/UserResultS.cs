@@ -64,7 +64,6 @@ namespace MyLuckyNumbers
                 dialog.SetCancelable(false);
                 dialog.SetPositiveButton("OK", delegate
                 {
-                    OnPause();
 
                 });
                 dialog.SetNegativeButton("Contact Developer", delegate
@@ -98,7 +97,6 @@ namespace MyLuckyNumbers
                 dialog.SetCancelable(false);
                 dialog.SetPositiveButton("OK", delegate
                 {
-                    OnPause();
 
                 });
                 dialog.SetNegativeButton("Contacter Developpeur", delegate
@@ -130,7 +128,6 @@ namespace MyLuckyNumbers
                 dialog.SetCancelable(false);
                 dialog.SetPositiveButton("OK", delegate
                 {
-                    OnPause();
 
                 });
                 dialog.SetNegativeButton("Contacta con desarrollador", delegate

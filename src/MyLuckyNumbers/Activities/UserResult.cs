@@ -67,7 +67,6 @@ namespace MyLuckyNumbers
                     {
 
 
-                        OnPause();
 
                     });
                     alert.SetNegativeButton("Contact Developer", (a, data) =>
@@ -92,7 +91,6 @@ namespace MyLuckyNumbers
                     alertFR.SetPositiveButton("OK", (a, data) =>
                     {
 
-                        OnPause();
 
                     });
                     alertFR.SetNegativeButton("Contacter Developpeur", (a, data) =>
@@ -117,7 +115,6 @@ namespace MyLuckyNumbers
                     alertES.SetPositiveButton("OK", (a, data) =>
                     {
 
-                        OnPause();
 
                     });
                     alertES.SetNegativeButton("Contacter Developpeur", (a, data) =>

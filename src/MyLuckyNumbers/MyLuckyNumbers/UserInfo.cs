@@ -70,7 +70,6 @@ namespace MyLuckyNumbers
                         // This code here will execute when the user clicks the
                         // button in the alert dialog
 
-                        OnPause();
 
 
                     });
@@ -117,7 +116,6 @@ namespace MyLuckyNumbers
                         // This code here will execute when the user clicks the
                         // button in the alert dialog
 
-                        OnPause();
 
 
                     });
@@ -161,7 +159,6 @@ namespace MyLuckyNumbers
 
                         // This code here will execute when the user clicks the
                         // button in the alert dialog
-                        OnPause();
 
                     });
 
@@ -304,7 +301,6 @@ namespace MyLuckyNumbers
                         // This code here will execute when the user clicks the
                         // button in the alert dialog
 
-                        OnPause();
 
 
                     });
@@ -331,7 +327,6 @@ namespace MyLuckyNumbers
                         // This code here will execute when the user clicks the
                         // button in the alert dialog
 
-                        OnPause();
 
 
                     });
@@ -359,7 +354,6 @@ namespace MyLuckyNumbers
                         // This code here will execute when the user clicks the
                         // button in the alert dialog
 
-                        OnPause();
 
 
                     });
@@ -385,7 +379,6 @@ namespace MyLuckyNumbers
                         // This code here will execute when the user clicks the
                         // button in the alert dialog
 
-                        OnPause();
 
 
                     });
@@ -410,7 +403,6 @@ namespace MyLuckyNumbers
                         // This code here will execute when the user clicks the
                         // button in the alert dialog
 
-                        OnPause();
 
 
                     });
@@ -435,7 +427,6 @@ namespace MyLuckyNumbers
                         // This code here will execute when the user clicks the
                         // button in the alert dialog
 
-                        OnPause();
 
 
                     });

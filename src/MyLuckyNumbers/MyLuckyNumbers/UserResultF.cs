@@ -58,7 +58,6 @@ namespace MyLuckyNumbers
                     contactdev1.SetCancelable(false);
                     contactdev1.SetPositiveButton("OK", delegate
                     {
-                        OnPause();
                     });
 
 
@@ -85,7 +84,6 @@ namespace MyLuckyNumbers
                     contactdev2.SetCancelable(false);
                     contactdev2.SetPositiveButton("OK", delegate
                     {
-                        OnPause();
                     });
 
 
@@ -112,7 +110,6 @@ namespace MyLuckyNumbers
                     contactdev3.SetCancelable(false);
                     contactdev3.SetPositiveButton("OK", delegate
                     {
-                        OnPause();
                     });
 
 
