@@ -184,6 +184,12 @@ namespace MyLuckyNumbers
 
 
 
+        protected override void OnDestroy()
+        {
+            player1.Release();
+            base.OnDestroy();
+        }
+
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);

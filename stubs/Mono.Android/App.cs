@@ -45,6 +45,10 @@ namespace Android.App
         {
         }
 
+        protected virtual void OnDestroy()
+        {
+        }
+
         public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
 
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
@@ -71,9 +75,17 @@ namespace Android.App
 
         public void StartActivity(Intent intent) => device.Start(intent);
 
-        public void Finish() => device.Stack.Remove(this);
+        public void Finish()
+        {
+            device.Stack.Remove(this);
+            OnDestroy();
+        }
 
-        public void FinishAffinity() => device.Stack.Clear();
+        public void FinishAffinity()
+        {
+            foreach (var activity in device.Stack.ToList())
+                activity.Finish();
+        }
     }
 
     public class AlertDialog

@@ -22,6 +22,7 @@ namespace AndroidStandIn
         public AlertDialog Dialog { get; internal set; }
         public List<Intent> Sent { get; } = new List<Intent>();
         public List<string> Sounds { get; } = new List<string>();
+        public List<string> Released { get; } = new List<string>();
 
         // The views of the top screen that have an id, in layout order.
         public IReadOnlyList<View> Views => Top?.views ?? new List<View>();

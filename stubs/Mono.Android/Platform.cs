@@ -77,6 +77,8 @@ namespace Android.Media
         }
 
         public void Start() => device.Sounds.Add(sound);
+
+        public void Release() => device.Released.Add(sound);
     }
 }
 

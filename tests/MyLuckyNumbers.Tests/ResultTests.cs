@@ -62,6 +62,7 @@ namespace MyLuckyNumbers.Tests
             device.Back();
             Assert.True(device.Press(language.Exit));
             Assert.Null(device.Top);
+            Assert.Equal(new[] { language.Sound }, device.Released);
         }
 
         [Theory]

@@ -152,6 +152,12 @@ namespace MyLuckyNumbers
             { StartActivity(typeof(UserInfo)); });
             alert.Show();
         }
+        protected override void OnDestroy()
+        {
+            player1.Release();
+            base.OnDestroy();
+        }
+
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);

@@ -153,6 +153,12 @@ namespace MyLuckyNumbers
             exit.Show();
         }
 
+        protected override void OnDestroy()
+        {
+            player1.Release();
+            base.OnDestroy();
+        }
+
         protected override void OnCreate(Bundle bundle)
         {
 
