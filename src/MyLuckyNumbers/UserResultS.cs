@@ -713,7 +713,7 @@ namespace MyLuckyNumbers
 
                     valueExp1 = arrList2[0].ToString();
                 } while (valueExp1 == ball1.Text || valueExp1 == ball2.Text || valueExp1 == ball3.Text || valueExp1 == ball4.Text || valueExp1 == ball5.Text
-                || valueExp1 == ball6.Text);
+                || valueExp1 == ball6.Text || valueExp1 == ballextra8.Text || valueExp1 == ballextra9.Text);
 
                 ballextra.Text = valueExp1;
                 //DISPLAY SPECIAL NUMBERS ON SCREEN
@@ -768,7 +768,7 @@ namespace MyLuckyNumbers
 
                     valueExp1 = arrList2[0].ToString();
                 } while (valueExp1 == ball1.Text || valueExp1 == ball2.Text || valueExp1 == ball3.Text || valueExp1 == ball4.Text || valueExp1 == ball5.Text
-                || valueExp1 == ball6.Text || valueExp1 == ballextra.Text || valueExp1 == ballextra2.Text);
+                || valueExp1 == ball6.Text || valueExp1 == ballextra.Text || valueExp1 == ballextra2.Text || valueExp1 == ballextra9.Text);
 
                 ballextra8.Text = valueExp1;
                 //DISPLAY SPECIAL NUMBERS ON SCREEN

@@ -78,7 +78,8 @@ namespace MyLuckyNumbers.Tests
             for (int draw = 0; draw < 100; draw++)
             {
                 device.Tap(language.NewNumbers);
-                foreach (var ball in language.Combination.Append(language.Lucky))
+                // From ball 9 down, so that each ball drawn again has to avoid the others of the combination.
+                foreach (var ball in Enumerable.Reverse(language.Combination).Append(language.Lucky))
                     Assert.True(device.Tap(ball));
                 AssertExtraBalls(device, language);
                 drawn.UnionWith(device.Numbers(language.Balls.Concat(language.Combination).ToArray()));

@@ -667,7 +667,7 @@ namespace MyLuckyNumbers
 
                     point = uniqueList[0].ToString();
 
-                } while (point == Ball1.Text || point == Ball2.Text || point == Ball3.Text || point == Ball4.Text || point == Ball5.Text || point == Ball6.Text);
+                } while (point == Ball1.Text || point == Ball2.Text || point == Ball3.Text || point == Ball4.Text || point == Ball5.Text || point == Ball6.Text || point == ballextra8.Text || point == ballextra9.Text);
 
                 ballextra.Text = point;
 
@@ -712,7 +712,7 @@ namespace MyLuckyNumbers
 
                     point = uniqueList[0].ToString();
 
-                } while (point == Ball1.Text || point == Ball2.Text || point == Ball3.Text || point == Ball4.Text || point == Ball5.Text || point == Ball6.Text ||point == ballextra.Text || point == ballextra2.Text);
+                } while (point == Ball1.Text || point == Ball2.Text || point == Ball3.Text || point == Ball4.Text || point == Ball5.Text || point == Ball6.Text ||point == ballextra.Text || point == ballextra2.Text || point == ballextra9.Text);
 
                 ballextra8.Text = point;
 

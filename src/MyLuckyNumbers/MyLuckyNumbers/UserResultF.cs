@@ -645,7 +645,7 @@ namespace MyLuckyNumbers
                     
                     res1 = arrayNombres[0].ToString();
 
-                } while (res1 == ball1.Text || res1 == ball2.Text || res1 == ball3.Text || res1 == ball4.Text || res1 == ball5.Text || res1 == ball6.Text);
+                } while (res1 == ball1.Text || res1 == ball2.Text || res1 == ball3.Text || res1 == ball4.Text || res1 == ball5.Text || res1 == ball6.Text || res1 == ballextra8.Text || res1 == ballextra9.Text);
                 ballextra.Text = res1;
 
             };
@@ -690,7 +690,7 @@ namespace MyLuckyNumbers
 
                     res1 = arrayNombres[0].ToString();
 
-                } while (res1 == ball1.Text || res1 == ball2.Text || res1 == ball3.Text || res1 == ball4.Text || res1 == ball5.Text || res1 == ball6.Text || res1 == ballextra.Text || res1 == ballextra2.Text);
+                } while (res1 == ball1.Text || res1 == ball2.Text || res1 == ball3.Text || res1 == ball4.Text || res1 == ball5.Text || res1 == ball6.Text || res1 == ballextra.Text || res1 == ballextra2.Text || res1 == ballextra9.Text);
                 ballextra8.Text = res1;
 
             };
